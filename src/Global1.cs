@@ -69,11 +69,31 @@ namespace USB_Control_Panel
         }
 
         /// <summary>
-        /// Sends an order over the link that the last check stored.
+        /// Sends an order over the link that the last check stored and gives the reply. Before a
+        /// good check, on a lost link, or on a "Failure;" reply where failureTold is set, it tells
+        /// so and gives null.
         /// </summary>
-        public static string sendOrder(string order)
+        public static string sendOrder(string order, bool failureTold = true)
         {
-            return connectstate ? sendOrderTCP(localIP, ctlPort, ctlBaud, order) : sendOrderUSB(ctlPort, ctlBaud, order);
+            string reply = "";
+            try
+            {
+                if (connect_s)
+                {
+                    reply = connectstate ? sendOrderTCP(localIP, ctlPort, ctlBaud, order) : sendOrderUSB(ctlPort, ctlBaud, order);
+                }
+            }
+            catch
+            {
+            }
+            if (reply.EndsWith(";") && !(failureTold && reply == "Failure;"))
+            {
+                return reply;
+            }
+            string message = !connect_s ? "Check the device first!" : reply == "Failure;" ? "The device answered Failure to " + order
+                : "Connection failed. Please check the current port or ip address";
+            new hintsForm(formName, message, Color.Red).ShowDialog();
+            return null;
         }
 
         /// <summary>

@@ -5,7 +5,7 @@ using Xunit;
 
 public class MainFormTests
 {
-    static mainForm Open(string type, bool lan = false)
+    internal static mainForm Open(string type, bool lan = false)
     {
         mainForm form = new mainForm();
         form.Show();
