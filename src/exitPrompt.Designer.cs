@@ -48,7 +48,7 @@ namespace USB_Control_Panel
             this.MaximizeBox = false;
             this.MinimizeBox = false;
             this.Name = "exitPrompt";
-            this.StartPosition = FormStartPosition.CenterParent;
+            this.StartPosition = FormStartPosition.CenterScreen;
             this.ResumeLayout(false);
         }
 

@@ -36,7 +36,7 @@ namespace USB_Control_Panel
             this.MaximizeBox = false;
             this.MinimizeBox = false;
             this.Name = "hintsForm";
-            this.StartPosition = FormStartPosition.CenterParent;
+            this.StartPosition = FormStartPosition.CenterScreen;
             this.ResumeLayout(false);
         }
 
