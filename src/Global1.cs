@@ -117,7 +117,15 @@ namespace USB_Control_Panel
             string file = Path.Combine(manualPath, name);
             if (File.Exists(file))
             {
-                Process.Start(file);
+                // Mono does not hand a document to the desktop's viewer by itself.
+                if (Environment.OSVersion.Platform == PlatformID.Unix)
+                {
+                    Process.Start("xdg-open", "\"" + file + "\"");
+                }
+                else
+                {
+                    Process.Start(file);
+                }
             }
             else
             {

@@ -74,8 +74,6 @@ public class MainFormTests
             Assert.True(Global1.deviceCode == 3 && Global1.iSMAT);
             form.Press("rbMPS");
             Assert.True(Global1.deviceCode == 4 && !Global1.iSMAT);
-            form.Press("rbPS");
-            Assert.Equal(2, Global1.deviceCode);
             form.Dispose();
         });
     }

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using System.Runtime.ExceptionServices;
 using System.Threading;
 using System.Windows.Forms;
@@ -62,7 +63,7 @@ static class Ui
 
     public static T Get<T>(this Control form, string name) where T : class
     {
-        return form.Controls.Find(name, true).FirstOrDefault() as T ?? form.Controls.OfType<MenuStrip>().First().Items.Find(name, true)[0] as T;
+        return form.Controls.Find(name, true).FirstOrDefault() as T ?? form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form) as T;
     }
 
     public static void Press(this Control form, string name)
