@@ -44,7 +44,7 @@ namespace DeviceStandIn
             {
                 Console.WriteLine("> " + order);
                 string[] parts = order.TrimEnd(';').Split(new[] { ':' }, 2);
-                string[] args = parts.Length > 1 ? parts[1].Split(',') : new string[0];
+                string[] args = (parts.Length > 1 ? parts[1] : "").Split(',');
                 int count = int.Parse(Info[1]), channel, number;
                 double value;
                 switch (parts[0])
