@@ -65,10 +65,10 @@ namespace USB_Control_Panel
             this.lbDeviceNO = new System.Windows.Forms.Label();
             this.lbBaudrate = new System.Windows.Forms.Label();
             this.labelComPort = new System.Windows.Forms.Label();
-            this.tbVer = new System.Windows.Forms.Label();
+            this.lbVer = new System.Windows.Forms.Label();
             this.helpMenu = new System.Windows.Forms.ToolStripMenuItem();
             this.orderMenu = new System.Windows.Forms.ToolStripMenuItem();
-            this.operateMaunual = new System.Windows.Forms.ToolStripMenuItem();
+            this.operateManual = new System.Windows.Forms.ToolStripMenuItem();
             this.commandTool = new System.Windows.Forms.ToolStripMenuItem();
             this.msMainMenu = new System.Windows.Forms.MenuStrip();
             this.downMenu = new System.Windows.Forms.ToolStripMenuItem();
@@ -397,16 +397,16 @@ namespace USB_Control_Panel
             this.labelComPort.ForeColor = System.Drawing.Color.Blue;
             this.labelComPort.Name = "labelComPort";
             // 
-            // tbVer
+            // lbVer
             // 
-            resources.ApplyResources(this.tbVer, "tbVer");
-            this.tbVer.Name = "tbVer";
+            resources.ApplyResources(this.lbVer, "lbVer");
+            this.lbVer.Name = "lbVer";
             // 
             // helpMenu
             // 
             this.helpMenu.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.orderMenu,
-            this.operateMaunual,
+            this.operateManual,
             this.commandTool});
             this.helpMenu.Image = global::USB_Control_Panel.Properties.Resources.help;
             this.helpMenu.Name = "helpMenu";
@@ -418,11 +418,11 @@ namespace USB_Control_Panel
             resources.ApplyResources(this.orderMenu, "orderMenu");
             this.orderMenu.Click += new System.EventHandler(this.orderMenu_Click);
             // 
-            // operateMaunual
+            // operateManual
             // 
-            this.operateMaunual.Name = "operateMaunual";
-            resources.ApplyResources(this.operateMaunual, "operateMaunual");
-            this.operateMaunual.Click += new System.EventHandler(this.operateMaunual_Click);
+            this.operateManual.Name = "operateManual";
+            resources.ApplyResources(this.operateManual, "operateManual");
+            this.operateManual.Click += new System.EventHandler(this.operateManual_Click);
             // 
             // commandTool
             // 
@@ -451,7 +451,7 @@ namespace USB_Control_Panel
             resources.ApplyResources(this, "$this");
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BackColor = System.Drawing.SystemColors.Control;
-            this.Controls.Add(this.tbVer);
+            this.Controls.Add(this.lbVer);
             this.Controls.Add(this.gbPortSet);
             this.Controls.Add(this.gbPortSelect);
             this.Controls.Add(this.gbNote);
@@ -520,11 +520,11 @@ namespace USB_Control_Panel
         private System.Windows.Forms.Label lbBaudrate;
         private System.Windows.Forms.Label labelComPort;
         private System.Windows.Forms.TextBox tbDeviceIP;
-        private System.Windows.Forms.Label tbVer;
+        private System.Windows.Forms.Label lbVer;
         private System.Windows.Forms.Button btSetBaud;
         private System.Windows.Forms.ToolStripMenuItem helpMenu;
         private System.Windows.Forms.ToolStripMenuItem orderMenu;
-        private System.Windows.Forms.ToolStripMenuItem operateMaunual;
+        private System.Windows.Forms.ToolStripMenuItem operateManual;
         private System.Windows.Forms.MenuStrip msMainMenu;
         private System.Windows.Forms.ToolStripMenuItem downMenu;
         private System.Windows.Forms.ToolStripMenuItem commandTool;

@@ -15,7 +15,7 @@ namespace USB_Control_Panel
             pbLogo.Size = Global1.LogoSize;
             this.Icon = Global1.formIco;
             this.Text = Global1.formName;
-            tbVer.Text = Global1.ver;
+            lbVer.Text = Global1.ver;
             rbSW.Checked = true;
             // This runs before selectInterface and setConnectStatus because setConnectStatus reads
             // deviceCode. It matches rbSW being checked.
@@ -69,8 +69,8 @@ namespace USB_Control_Panel
                 // gbDeviceSelect_Click tells them apart.
                 case 3:
                 case 4:
-                    Form multiformFrom = new multiForm();
-                    multiformFrom.ShowDialog();
+                    Form multiChannelForm = new multiForm();
+                    multiChannelForm.ShowDialog();
                     break;
             }
             this.Opacity = 1;
@@ -83,7 +83,7 @@ namespace USB_Control_Panel
             rb.Checked = true;
             // USB maps to 0 and LAN to 1. Any link change drops the checked state, so the device
             // must be checked again before Continue.
-            selectInterface(rbUSB.Checked == true ? 0 : 1);
+            selectInterface(rbUSB.Checked ? 0 : 1);
             Global1.isUSBconnect = rbUSB.Checked;
             setConnectStatus(false, "", "");
         }
@@ -228,12 +228,12 @@ namespace USB_Control_Panel
                 }
                 // Everything from the first ';' onward is dropped. A ';' at index 0 leaves the
                 // string whole. For example, "A,B;x" becomes "A,B".
-                int charLoacation = deviceInfo.IndexOf(';');
-                if (charLoacation > 0)
+                int charLocation = deviceInfo.IndexOf(';');
+                if (charLocation > 0)
                 {
-                    deviceInfo = deviceInfo.Substring(0, charLoacation);
+                    deviceInfo = deviceInfo.Substring(0, charLocation);
                 }
-                Global1.currDeviceInfos = deviceInfo.Split(',');  //Split and update curentDeviceInfo
+                Global1.currDeviceInfos = deviceInfo.Split(',');  //Split and update currDeviceInfos
                 // A valid reply has at least 12 comma-separated fields. Field 0 is the type, 2 the
                 // PN, 3 and 5 the SN parts, 4 the manufacturer, 7 the IP and 10 the port.
                 if (Global1.currDeviceInfos.Length >= 12)
@@ -314,7 +314,7 @@ namespace USB_Control_Panel
             Global1.openPDF("Remote Manual.pdf");
         }
 
-        private void operateMaunual_Click(object sender, EventArgs e)
+        private void operateManual_Click(object sender, EventArgs e)
         {
             Global1.openPDF("Operation Manual-main.pdf");
         }

@@ -23,7 +23,7 @@ public class HelpTests
             mainForm form = new mainForm();
             form.Show();
             form.Press("orderMenu");
-            form.Press("operateMaunual");
+            form.Press("operateManual");
             Global1.openPDF("Missing.pdf");
             form.Dispose();
         });

@@ -37,7 +37,7 @@ public class MainFormTests
             mainForm form = new mainForm();
             form.Show();
             Assert.Equal(Global1.formName, form.Text);
-            Assert.Equal(Global1.ver, form.Get<Label>("tbVer").Text);
+            Assert.Equal(Global1.ver, form.Get<Label>("lbVer").Text);
             Assert.NotNull(form.Get<PictureBox>("pbLogo").Image);
             Assert.True(form.Get<RadioButton>("rbUSB").Checked && form.Get<RadioButton>("rbSW").Checked);
             Assert.Equal("No device connected!", form.Get<Label>("lb_PN").Text);
